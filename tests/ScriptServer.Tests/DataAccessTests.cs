@@ -127,6 +127,26 @@ namespace ScriptServer.Tests
 		}
 
 		[Fact]
+		public void FailingStatementsReleaseTheirConnections()
+		{
+			DataTable dt = AdoNet.ExecuteSQL(Db, "SELECT idScript, URL FROM Argumentarios");
+			dt.Rows.Add(9201, "/scripts/repetido.aspx");
+			Assert.Throws<OdbcException>(() => AdoNet.UpdateSQL(Db, dt, "SELECT idScript, URL FROM Argumentarios"));
+			Assert.Throws<OdbcException>(() => AdoNet.ExecuteNonQuerySQL(Db, "UPDATE tst_sin_tabla SET n = 1"));
+			Assert.Throws<OdbcException>(() => AdoNet.ExecuteSQLRS(Db, "SELECT n FROM tst_sin_tabla"));
+			Assert.Throws<OdbcException>(() => AdoNet.ExecuteSQL(Db, "SELECT n FROM tst_sin_tabla"));
+
+			// Other client sessions of the database; a closed one may take a moment to leave.
+			int others = -1;
+			for (int i = 0; i < 50 && others != 0; i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				others = Convert.ToInt32(AdoNet.ExecuteSQL(Db, "SELECT count(*) FROM pg_stat_activity WHERE datname = current_database() AND backend_type = 'client backend' AND pid <> pg_backend_pid()").Rows[0][0]);
+			}
+			Assert.Equal(0, others);
+		}
+
+		[Fact]
 		public void UpdateSQLWritesTheChangedRows()
 		{
 			DataTable dt = AdoNet.ExecuteSQL(Db, "SELECT idScript, URL FROM Argumentarios ORDER BY idScript DESC");

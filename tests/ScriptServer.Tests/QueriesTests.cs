@@ -94,6 +94,7 @@ namespace ScriptServer.Tests
 			qry = Queries.GenQryTopNSujetos(ref n, "tbLocalizador.idSujeto is not null", true, "600%");
 			Assert.StartsWith("SELECT top 10\t", qry);
 			Assert.EndsWith(" left join tbLocalizador with (nolock) on (clientes.idSujeto = tbLocalizador.idSujeto and Localizador LIKE '600%')  WHERE tbLocalizador.idSujeto is not null", qry);
+			Assert.Contains(" and Localizador LIKE 'o''neil%') ", Queries.GenQryTopNSujetos(ref n, "", true, "o'neil%"));
 		}
 
 		[Fact]

@@ -49,8 +49,8 @@ namespace ScriptServer.Tests
 		[Fact]
 		public void FormatVariablesListsTheQueryString()
 		{
-			WebApplication.Request("a=1&b=x");
-			Assert.Equal("a= 1<br />b= x<br />", AdoNet.FormatVariables());
+			WebApplication.Request("a=1&b=x&c=%22Ana%22+%26+1%3E0");
+			Assert.Equal("a= 1<br />b= x<br />c= &quot;Ana&quot; &amp; 1&gt;0<br />", AdoNet.FormatVariables());
 		}
 
 		[Fact]

@@ -107,12 +107,15 @@ namespace Zaltevan.Evolution.ScriptServer {
                     objCommand.CommandTimeout = timeout.Value;
                 }
 				nResult= objCommand.ExecuteNonQuery();
-				objConn.Close();
-                objConn.Dispose();
 			}
 			catch (Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				objConn.Close();
+                objConn.Dispose();
 			}
 			return nResult;
 		}
@@ -183,20 +186,22 @@ namespace Zaltevan.Evolution.ScriptServer {
 		public static DataTableRS ExecuteSQLRS(String connStr, String sql, int? timeout) {
 
 			DataTableRS dtResult=null;
+			OdbcConnection conn= new OdbcConnection(connStr);
 
 			try
 			{		
-				OdbcConnection conn= new OdbcConnection(connStr);
 				conn.Open();
 
 				dtResult= ExecuteSQLRS(conn, sql, timeout);
-
-				conn.Close();
-				conn.Dispose();
 			}
 			catch (Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				conn.Close();
+				conn.Dispose();
 			}
 
 			return dtResult;
@@ -224,13 +229,15 @@ namespace Zaltevan.Evolution.ScriptServer {
                 OdbcDataAdapter da = new OdbcDataAdapter(sSql, objConn);
                 OdbcCommandBuilder cb = new OdbcCommandBuilder(da);
                 nResult= da.Update(dt);
-
-                objConn.Close();
-                objConn.Dispose();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                objConn.Close();
+                objConn.Dispose();
             }
 
             return nResult;
@@ -269,12 +276,15 @@ namespace Zaltevan.Evolution.ScriptServer {
 				dtResult= new DataTableRS();
 
 				da.Fill(dtResult);
-				objConn.Close();
-				objConn.Dispose();
 			}
 			catch (Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				objConn.Close();
+				objConn.Dispose();
 			}
 
 			return dtResult;
@@ -329,14 +339,14 @@ namespace Zaltevan.Evolution.ScriptServer {
 			{				
 				sTmp= formField;
 				sValor= Convert.ToString(HttpContext.Current.Request.Form[sTmp]);
-				sVariables+= sTmp + "= " + sValor +"<br />";
+				sVariables+= HttpUtility.HtmlEncode(sTmp) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
 			}
 			
 			foreach (String querystr in HttpContext.Current.Request.QueryString)
 			{
 				sTmp= querystr;
 				sValor= Convert.ToString(HttpContext.Current.Request.QueryString[sTmp]);
-				sVariables+= sTmp + "= " + sValor +"<br />";
+				sVariables+= HttpUtility.HtmlEncode(sTmp) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
 			}
 			return sVariables;
 		}

@@ -310,7 +310,7 @@ namespace Zaltevan.Evolution.ScriptServer
             sQuery= "SELECT top " + nNumRegistros + "\tclientes.idSujeto FROM  \tclientes with (nolock) join tbIdentidadSujetoCampanya with (nolock) on (clientes.idSujeto = tbIdentidadSujetoCampanya.idSujeto ) ";
 
             if (bBusquedaTelef)
-                sQuery = sQuery + " left join tbLocalizador with (nolock) on (clientes.idSujeto = tbLocalizador.idSujeto and Localizador LIKE '" + sTel + "') ";
+                sQuery = sQuery + " left join tbLocalizador with (nolock) on (clientes.idSujeto = tbLocalizador.idSujeto and Localizador LIKE '" + sTel.Replace("'", "''") + "') ";
 
             if (sWhere != "")
                 sQuery = sQuery + " WHERE " + sWhere;
