@@ -87,7 +87,6 @@ namespace Zaltevan.Evolution.ScriptServer {
 		{
             OdbcConnection objConn = null;
 			int nResult= -1;
-			DateTime vInicio= DateTime.Now;
 
 			try
 			{
@@ -123,7 +122,6 @@ namespace Zaltevan.Evolution.ScriptServer {
         public static int ExecuteNonQuerySQL(String connStr, ref OdbcConnection conn, String sSql)
         {
 			int nResult= 0;
-			DateTime vInicio= DateTime.Now;
 
 			try
 			{
@@ -212,7 +210,6 @@ namespace Zaltevan.Evolution.ScriptServer {
         {
             OdbcConnection objConn = null;
             int nResult = -1;
-            DateTime vInicio = DateTime.Now;
 
             try
             {
@@ -250,8 +247,6 @@ namespace Zaltevan.Evolution.ScriptServer {
 		{
 			OdbcConnection objConn= null;
 			DataTable dtResult=null;
-			
-			DateTime vInicio= DateTime.Now;
 
 			try
 			{
@@ -297,7 +292,6 @@ namespace Zaltevan.Evolution.ScriptServer {
         public static DataTableRS ExecuteSQLRS(OdbcConnection objConnection, String strSQL, int? timeout)
         {
             DataTableRS dtResult = new DataTableRS();
-            DateTime vInicio= DateTime.Now;
 
             try
             {
