@@ -10,8 +10,7 @@ namespace Zaltevan.Evolution.ScriptServer {
     {
         public static OdbcParameter NewParameter(String name, OdbcType t, ParameterDirection pdir, Object val)
 		{
-			OdbcParameter p=null;
-			p= new OdbcParameter();
+			OdbcParameter p= new OdbcParameter();
 			p.ParameterName=name;
 			p.OdbcType= t;
 			p.Direction=pdir;
@@ -326,21 +325,18 @@ namespace Zaltevan.Evolution.ScriptServer {
 		public static String FormatVariables()
 		{
 			String sVariables= "";
-			String sTmp= "";
 			String sValor= "";
 
 			foreach (String formField in HttpContext.Current.Request.Form)
 			{				
-				sTmp= formField;
-				sValor= Convert.ToString(HttpContext.Current.Request.Form[sTmp]);
-				sVariables+= HttpUtility.HtmlEncode(sTmp) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
+				sValor= HttpContext.Current.Request.Form[formField];
+				sVariables+= HttpUtility.HtmlEncode(formField) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
 			}
 			
 			foreach (String querystr in HttpContext.Current.Request.QueryString)
 			{
-				sTmp= querystr;
-				sValor= Convert.ToString(HttpContext.Current.Request.QueryString[sTmp]);
-				sVariables+= HttpUtility.HtmlEncode(sTmp) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
+				sValor= HttpContext.Current.Request.QueryString[querystr];
+				sVariables+= HttpUtility.HtmlEncode(querystr) + "= " + HttpUtility.HtmlEncode(sValor) +"<br />";
 			}
 			return sVariables;
 		}
@@ -353,8 +349,7 @@ namespace Zaltevan.Evolution.ScriptServer {
 		//----------------------------------------------------
 		public static string ShowADOInfo(string conn) 
 		{        
-			string sCOMVers = "ADO.NET";
-            return sCOMVers;
+            return "ADO.NET";
 		}
 
 		#endregion
